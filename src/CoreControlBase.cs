@@ -68,8 +68,7 @@ namespace CoreControlLibrary
                     case "Button":
                         obj = new System.Windows.Forms.Button();
                         break;
-                    // The lookup key is spelled "CoreCheckComBoBox" while the class is
-                    // CoreCheckComboBox, so a caller passing the class name gets null.
+                    case "CoreCheckComboBox":
                     case "CoreCheckComBoBox":
                         obj = new CoreCheckComboBox();
                         break;

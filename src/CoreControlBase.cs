@@ -199,13 +199,11 @@ namespace CoreControlLibrary
         /// </summary>
         public string GetControlIndex(System.Windows.Forms.Form f, System.Windows.Forms.Control ctl)
         {
-            // The result is the lowest suffix from 1 to 99 that no control on the form uses yet.
-            // For example, if TextBox1 and TextBox2 exist, this returns "2"... no, it returns "3".
+            // The result is the lowest suffix from 1 up that no control on the form uses yet.
+            // For example, if TextBox1 and TextBox2 exist, this returns "3".
             int count = 1;
 
-            // If every suffix from 1 to 99 is taken, count stays at 1 and the method returns "1",
-            // which is a name already in use.
-            for (int i = 1; i < 100; i++)
+            for (int i = 1; ; i++)
             {
                 string fullName = ctl.GetType().Name + i.ToString();
                 // The search is recursive, so controls nested inside panels or group boxes also

@@ -21,7 +21,7 @@ namespace CoreControlLibrary
             // box and the method then returns null, so callers must handle null.
             try
             {
-                object obj = null;
+                Control obj = null;
                 // Matching is exact and case-sensitive on the short type name; an unknown name
                 // reaches the default branch and the method returns null.
                 switch (strName)
@@ -75,7 +75,7 @@ namespace CoreControlLibrary
                     default:
                         break;
                 }
-                return obj as Control;
+                return obj;
             }
             catch (Exception err)
             {

@@ -201,8 +201,6 @@ namespace CoreControlLibrary
         {
             // The result is the lowest suffix from 1 up that no control on the form uses yet.
             // For example, if TextBox1 and TextBox2 exist, this returns "3".
-            int count = 1;
-
             for (int i = 1; ; i++)
             {
                 string fullName = ctl.GetType().Name + i.ToString();
@@ -211,11 +209,9 @@ namespace CoreControlLibrary
                 Control[] fs = f.Controls.Find(fullName, true);
                 if (fs.Length == 0)
                 {
-                    count = i;
-                    break;
+                    return i.ToString();
                 }
             }
-            return count.ToString();
         }
     }
 }
